@@ -19,7 +19,7 @@ namespace idcard
             {
                 string username = idcard.Properties.Settings.Default.username;
                 string password = idcard.Properties.Settings.Default.password;
-                string url = "https://api.idquery.example/index.php/api/idcard/login/username/" + username + "/password/" + password;
+                string url = idcard.Properties.Settings.Default.server + "/index.php/api/idcard/login/username/" + username + "/password/" + password;
                 string response = Function.GetWebRequest(url);
                 dynamic _arr = JsonConvert.DeserializeObject(response);
                 if (_arr.state != 0)
@@ -91,7 +91,7 @@ namespace idcard
         void ID_query()
         {
             ID_Place();
-            string url = "https://api.idquery.example/index.php/api/Idcard/query/openid/" + Information.Openid + "/idnumber/" + ID.Text + "/idname/" + Function.UrlEncode(id_name.Text);
+            string url = idcard.Properties.Settings.Default.server + "/index.php/api/Idcard/query/openid/" + Information.Openid + "/idnumber/" + ID.Text + "/idname/" + Function.UrlEncode(id_name.Text);
             string response = Function.GetWebRequest(url);
             dynamic _arr = JsonConvert.DeserializeObject(response);
             if (_arr.status != 1)
@@ -115,7 +115,7 @@ namespace idcard
         void ID_head()
         {
             ID_Place();
-            string url = "https://api.idquery.example/index.php/api/Idcard/head/openid/" + Information.Openid + "/idnumber/" + ID.Text + "/idname/" + Function.UrlEncode(id_name.Text);
+            string url = idcard.Properties.Settings.Default.server + "/index.php/api/Idcard/head/openid/" + Information.Openid + "/idnumber/" + ID.Text + "/idname/" + Function.UrlEncode(id_name.Text);
             string response = Function.GetWebRequest(url);
             dynamic _arr = JsonConvert.DeserializeObject(response);
             if (_arr.status != 1)
@@ -142,7 +142,7 @@ namespace idcard
 
         void ID_Place()
         {
-            string url = "https://api.idquery.example/index.php/api/Idcard/place/idnumber/" + ID.Text;
+            string url = idcard.Properties.Settings.Default.server + "/index.php/api/Idcard/place/idnumber/" + ID.Text;
             string response = Function.GetWebRequest(url);
             dynamic _arr = JsonConvert.DeserializeObject(response);
             this.Place.Text = (string)_arr.result.area;
@@ -246,7 +246,7 @@ namespace idcard
                 Function.err_msg("请先登录账户再刷新余额");
                 return;
             }
-            string url = "https://api.idquery.example/index.php/member/member/get_balance/openid/" + Information.Openid;
+            string url = idcard.Properties.Settings.Default.server + "/index.php/member/member/get_balance/openid/" + Information.Openid;
             string response = Function.GetWebRequest(url);
             dynamic _arr = JsonConvert.DeserializeObject(response);
             if (_arr.state != 0){
@@ -263,7 +263,7 @@ namespace idcard
 
         private void 检查更新ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string url = "https://api.idquery.example/index.php/api/idcard/checkupdate";
+            string url = idcard.Properties.Settings.Default.server + "/index.php/api/idcard/checkupdate";
             string response = Function.GetWebRequest(url);
             dynamic _arr = JsonConvert.DeserializeObject(response);
             if (_arr.state != 0)
