@@ -148,7 +148,7 @@ namespace idcard
             this.Place.Text = (string)_arr.result.area;
             this.Birth.Text = (string)_arr.result.birthday;
             this.Sex.Text = (string)_arr.result.sex;
-            this.Count.Text = ID.Text.Substring(14, 3);
+            this.Count.Text = ID.Text.Substring(ID.Text.Length == 18 ? 14 : 12, 3);
         }
 
         private void ID_KeyDown(object sender, KeyEventArgs e)
