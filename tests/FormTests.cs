@@ -14,10 +14,16 @@ public class FormTests
     // Logs in through Form1's own auto-login; a null username starts logged out.
     static Form1 Start(string username, string password = null)
     {
-        Settings.Default["server"] = Environment.GetEnvironmentVariable("IDCARD_SERVER");
         Settings.Default.autologin = username != null;
         Settings.Default.username = username ?? "";
         Settings.Default.password = password ?? "";
+        return Open();
+    }
+
+    // Opens Form1 against the stand-in, logged in only if its own auto-login does it.
+    static Form1 Open()
+    {
+        Settings.Default["server"] = Environment.GetEnvironmentVariable("IDCARD_SERVER");
         Information.has_login = false;
         var form = new Form1();
         form.Show();
@@ -178,13 +184,8 @@ public class FormTests
         Assert.Empty(Application.OpenForms.OfType<Login>());
         form.Close();
 
-        Information.has_login = false;
-        string server = Settings.Default.server;
         Settings.Default.Reload();
-        Settings.Default["server"] = server;
-        form = new Form1();
-        form.Show();
-        Pump();
+        form = Open();
         Assert.StartsWith("账户余额:", Account(form));
         form.Close();
     }
