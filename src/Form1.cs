@@ -19,7 +19,7 @@ namespace idcard
             {
                 string username = idcard.Properties.Settings.Default.username;
                 string password = idcard.Properties.Settings.Default.password;
-                string url = idcard.Properties.Settings.Default.server + "/index.php/api/idcard/login/username/" + username + "/password/" + password;
+                string url = idcard.Properties.Settings.Default.server + "/index.php/api/idcard/login/username/" + Function.UrlEncode(username) + "/password/" + Function.UrlEncode(password);
                 string response = Function.GetWebRequest(url);
                 dynamic _arr = JsonConvert.DeserializeObject(response);
                 if (_arr.state != 0)

@@ -13,7 +13,7 @@ namespace idcard
 
         private void button1_Click(object sender, EventArgs e)
         {
-            string url = idcard.Properties.Settings.Default.server + "/index.php/api/idcard/login/username/" + username.Text + "/password/" + password.Text;
+            string url = idcard.Properties.Settings.Default.server + "/index.php/api/idcard/login/username/" + Function.UrlEncode(username.Text) + "/password/" + Function.UrlEncode(password.Text);
             string response = Function.GetWebRequest(url);
             dynamic _arr = JsonConvert.DeserializeObject(response);
             if (_arr.state != 0)

@@ -11,6 +11,9 @@ using Xunit;
 
 public class FormTests
 {
+    // The account "poor" has a password that must be URL-encoded.
+    const string PoorPassword = "p/o#o?r% 穷";
+
     // Logs in through Form1's own auto-login; a null username starts logged out.
     static Form1 Start(string username, string password = null)
     {
@@ -90,7 +93,7 @@ public class FormTests
         Assert.Equal("你尚未登录账户，请登录以使用本软件", Query(form, "R1", "11010519491231002X"));
         form.Close();
 
-        form = Start("poor", "poor");
+        form = Start("poor", PoorPassword);
         Assert.Equal("请输入正确的身份证号码", Query(form, "R1", "1101051949"));
         Assert.Equal("身份证校验码校验失败，请检查身份证号是否合法", Query(form, "R1", "110105194912310021"));
         Assert.Equal("失败", Text(form, "V"));
@@ -121,7 +124,7 @@ public class FormTests
         Assert.Equal("账户余额:" + (decimal.Parse(before.Split(':')[1]) - 2), Account(form));
         form.Close();
 
-        form = Start("poor", "poor");
+        form = Start("poor", PoorPassword);
         Assert.Equal("查询错误(10002):余额不足", Query(form, "R2", "11010519491231002X", "张三"));
         form.Close();
     }
@@ -170,15 +173,15 @@ public class FormTests
         Settings.Default.Save();
         Menu(form, "账户未登录ToolStripMenuItem").PerformClick();
         var login = Application.OpenForms.OfType<Login>().Single();
-        Find<TextBox>(login, "username").Text = "tester";
+        Find<TextBox>(login, "username").Text = "poor";
         Find<TextBox>(login, "password").Text = "wrong";
         Assert.Equal("用户名或密码错误", Dialog(() => Find<Button>(login, "button1").PerformClick()));
         Pump();
         Assert.Equal("账户:(未登录)", Account(form));
 
-        Find<TextBox>(login, "password").Text = "secret";
+        Find<TextBox>(login, "password").Text = PoorPassword;
         Find<CheckBox>(login, "autologin").Checked = true;
-        Find<Button>(login, "button1").PerformClick();
+        Assert.Null(Dialog(() => Find<Button>(login, "button1").PerformClick()));
         Pump();
         Assert.StartsWith("账户余额:", Account(form));
         Assert.Empty(Application.OpenForms.OfType<Login>());
