@@ -18,7 +18,7 @@ namespace idcard
             if (idcard.Properties.Settings.Default.autologin)
             {
                 string username = idcard.Properties.Settings.Default.username;
-                string password = idcard.Properties.Settings.Default.password;
+                string password = Function.Unprotect(idcard.Properties.Settings.Default.password);
                 string url = idcard.Properties.Settings.Default.server + "/index.php/api/idcard/login/username/" + Function.UrlEncode(username) + "/password/" + Function.UrlEncode(password);
                 string response = Function.GetWebRequest(url);
                 dynamic _arr = JsonConvert.DeserializeObject(response);

@@ -1,5 +1,7 @@
+using System;
 using System.IO;
 using System.Net;
+using System.Security.Cryptography;
 using System.Text;
 using System.Web;
 using System.Windows.Forms;
@@ -21,6 +23,33 @@ namespace idcard
         public static string UrlEncode(string str)
         {
             return HttpUtility.UrlEncode(str, Encoding.UTF8);
+        }
+
+        /// <summary>
+        /// 按当前用户加密（DPAPI），用于保存自动登录的密码
+        /// </summary>
+        public static string Protect(string str)
+        {
+            return Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(str), null, DataProtectionScope.CurrentUser));
+        }
+
+        /// <summary>
+        /// 解密 Protect 保存的密码；旧版本明文保存的密码原样返回
+        /// </summary>
+        public static string Unprotect(string str)
+        {
+            try
+            {
+                return Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(str), null, DataProtectionScope.CurrentUser));
+            }
+            catch (FormatException)
+            {
+                return str;
+            }
+            catch (CryptographicException)
+            {
+                return str;
+            }
         }
 
         public static void err_msg(string msg)

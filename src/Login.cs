@@ -25,7 +25,7 @@ namespace idcard
                 if (autologin.Checked)
                 {
                     idcard.Properties.Settings.Default.username = username.Text;
-                    idcard.Properties.Settings.Default.password = password.Text;
+                    idcard.Properties.Settings.Default.password = Function.Protect(password.Text);
                 }
                 idcard.Properties.Settings.Default.Save();
                 this.Close();

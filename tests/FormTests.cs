@@ -184,6 +184,7 @@ public class FormTests
         Assert.Null(Dialog(() => Find<Button>(login, "button1").PerformClick()));
         Pump();
         Assert.StartsWith("账户余额:", Account(form));
+        Assert.DoesNotContain("p/o", Settings.Default.password);
         Assert.Empty(Application.OpenForms.OfType<Login>());
         form.Close();
 
