@@ -17,16 +17,23 @@ namespace idcard
             this.result_group.Location = new Point(3, 91);
             if (idcard.Properties.Settings.Default.autologin)
             {
-                string username = idcard.Properties.Settings.Default.username;
-                string password = Function.Unprotect(idcard.Properties.Settings.Default.password);
-                string url = idcard.Properties.Settings.Default.server + "/index.php/api/idcard/login/username/" + Function.UrlEncode(username) + "/password/" + Function.UrlEncode(password);
-                string response = Function.GetWebRequest(url);
-                dynamic _arr = JsonConvert.DeserializeObject(response);
-                if (_arr.state != 0)
+                try
                 {
-                    Information.has_login = true;
-                    Information.Openid = (string)_arr.openid;
-                    Information.Balance = _arr.balance;
+                    string username = idcard.Properties.Settings.Default.username;
+                    string password = Function.Unprotect(idcard.Properties.Settings.Default.password);
+                    string url = idcard.Properties.Settings.Default.server + "/index.php/api/idcard/login/username/" + Function.UrlEncode(username) + "/password/" + Function.UrlEncode(password);
+                    string response = Function.GetWebRequest(url);
+                    dynamic _arr = JsonConvert.DeserializeObject(response);
+                    if (_arr.state != 0)
+                    {
+                        Information.has_login = true;
+                        Information.Openid = (string)_arr.openid;
+                        Information.Balance = _arr.balance;
+                    }
+                }
+                catch (Exception ex)
+                {
+                    Function.err_msg("自动登录失败:" + ex.Message);
                 }
             }
         }
@@ -70,19 +77,26 @@ namespace idcard
             Sex.Text = "";
             Count.Text = "";
             button1.Enabled = false;
-            if (R1.Checked)
+            try
             {
-                ID_Place();
+                if (R1.Checked)
+                {
+                    ID_Place();
+                }
+                else if (R2.Checked)
+                {
+                    ID_query();
+                    刷新余额ToolStripMenuItem_Click(null, null);
+                }
+                else if(R3.Checked)
+                {
+                    ID_head();
+                    刷新余额ToolStripMenuItem_Click(null, null);
+                }
             }
-            else if (R2.Checked)
+            catch (Exception ex)
             {
-                ID_query();
-                刷新余额ToolStripMenuItem_Click(null, null);
-            }
-            else if(R3.Checked)
-            {
-                ID_head();
-                刷新余额ToolStripMenuItem_Click(null, null);
+                Function.err_msg("查询错误:" + ex.Message);
             }
             button1.Text = "查询";
             button1.Enabled = true;

@@ -23,10 +23,10 @@ public class FormTests
         return Open();
     }
 
-    // Opens Form1 against the stand-in, logged in only if its own auto-login does it.
-    static Form1 Open()
+    // Opens Form1 against the stand-in (or another server), logged in only if its own auto-login does it.
+    static Form1 Open(string server = null)
     {
-        Settings.Default["server"] = Environment.GetEnvironmentVariable("IDCARD_SERVER");
+        Settings.Default["server"] = server ?? Environment.GetEnvironmentVariable("IDCARD_SERVER");
         Information.has_login = false;
         var form = new Form1();
         form.Show();
@@ -108,6 +108,9 @@ public class FormTests
         Assert.Null(Query(form, "R1", "440524800101001"));
         Assert.Equal("男", Text(form, "Sex"));
         Assert.Equal("001", Text(form, "Count"));
+
+        Assert.StartsWith("查询错误:", Query(form, "R1", "990101199001010019"));
+        Assert.True(Find<Button>(form, "button1").Enabled);
         form.Close();
     }
 
@@ -191,6 +194,10 @@ public class FormTests
         Settings.Default.Reload();
         form = Open();
         Assert.StartsWith("账户余额:", Account(form));
+        form.Close();
+
+        Assert.StartsWith("自动登录失败:", Dialog(() => form = Open("http://127.0.0.1:1")));
+        Assert.Equal("账户:(未登录)", Account(form));
         form.Close();
     }
 
