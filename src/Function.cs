@@ -42,11 +42,7 @@ namespace idcard
             {
                 return Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(str), null, DataProtectionScope.CurrentUser));
             }
-            catch (FormatException)
-            {
-                return str;
-            }
-            catch (CryptographicException)
+            catch (Exception ex) when (ex is FormatException || ex is CryptographicException)
             {
                 return str;
             }
