@@ -167,7 +167,7 @@ namespace idcard
 
         private void ID_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 this.button1_Click(sender, e);
             }
