@@ -147,10 +147,7 @@ namespace idcard
                 {
                     P.Text = "匹配失败";
                 }
-                String strbase = (string)_arr.result.headimg;
-                MemoryStream ms = new MemoryStream(Convert.FromBase64String(strbase));
-                Bitmap bmp = new Bitmap(ms);
-                pictureBox1.Image = bmp;
+                pictureBox1.Image = new Bitmap(new MemoryStream(Convert.FromBase64String((string)_arr.result.headimg)));
             }
         }
 
@@ -208,8 +205,7 @@ namespace idcard
         {
             if (!Information.has_login)
             {
-                Login form2 = new Login();
-                form2.Show();
+                new Login().Show();
             }
         }
 
@@ -249,8 +245,7 @@ namespace idcard
                 Function.err_msg("请先登录账户再进行充值");
                 return;
             }
-            Recharge form3 = new Recharge();
-            form3.Show();
+            new Recharge().Show();
         }
 
         private void 刷新余额ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -285,8 +280,7 @@ namespace idcard
                 String v = (string)_arr.version;
                 if(v != "2.1")
                 {
-                    DialogResult dr = MessageBox.Show("发现新版本(" + (string)_arr.version + "),是否立即更新?", "身份证查询校验器", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                    if (dr == DialogResult.Yes)
+                    if (MessageBox.Show("发现新版本(" + v + "),是否立即更新?", "身份证查询校验器", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         System.Diagnostics.Process.Start((string)_arr.url);
                     }
